@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using Random = UnityEngine.Random;
 
 namespace ZalviBex.ZenneRen {
+    [BepInPlugin("ZalviBex.ZenneRen", "ZenneRen", "1.0.0")]
     public class ZenneRenPlugin : BaseUnityPlugin {
         public ZenneRenPlugin() {
         }
